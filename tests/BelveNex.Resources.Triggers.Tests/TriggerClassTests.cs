@@ -1,0 +1,44 @@
+using BelveNex.Resources.Triggers.EventLog;
+using BelveNex.Resources.Triggers.Idle;
+using BelveNex.Resources.Triggers.Startup;
+using Xunit;
+
+namespace BelveNex.Resources.Triggers.Tests
+{
+    // One test a class, calling it by name as a trigger's editor would.
+    public class TriggerClassTests
+    {
+        [Fact]
+        public void Shared_resources_label_a_behavior_and_format_an_error()
+        {
+            Assert.Equal("Enabled", TriggerResources.TriggersBehaviorEnabled);
+            var message = string.Format(TriggerResources.ErrorTriggerInitialization_f, "Nightly backup", "access denied");
+            Assert.Contains("Nightly backup", message);
+            Assert.Contains("access denied", message);
+        }
+
+        [Fact]
+        public void Idle_trigger_describes_its_period()
+        {
+            Assert.Equal("Idle Trigger", IdleTriggerResources.TriggerTitle);
+            Assert.Contains("15 minutes", string.Format(IdleTriggerResources.AMCMIDLE_DESC_f, "15 minutes"));
+            Assert.Equal(16, IdleTriggerResources.TriggerIdle.Width);
+        }
+
+        [Fact]
+        public void Startup_trigger_describes_its_users()
+        {
+            Assert.Equal("Startup Trigger", StartupTriggerResources.TriggerTitle);
+            Assert.Contains(@"CORP\ann; CORP\bob", string.Format(StartupTriggerResources.AMCMSTARTUPTRIGGER_USERLOGSIN_USERS_DESC_f, @"CORP\ann; CORP\bob"));
+            Assert.Equal(16, StartupTriggerResources.TriggerStartup.Height);
+        }
+
+        [Fact]
+        public void Event_log_trigger_describes_its_log()
+        {
+            Assert.Equal("Event Log Trigger", EventLogTriggerResources.TriggerTitle);
+            Assert.Contains("Security", string.Format(EventLogTriggerResources.AMCMEVENTLOG_DESC_f, "Security"));
+            Assert.Equal(16, EventLogTriggerResources.TriggerEventLog.Width);
+        }
+    }
+}
