@@ -5,9 +5,9 @@ using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
-using BelveNex.Resources.Triggers;
 using BelveNex.Resources.Triggers.EventLog;
 using BelveNex.Resources.Triggers.Idle;
+using BelveNex.Resources.Triggers.Schedule;
 using BelveNex.Resources.Triggers.Startup;
 using Xunit;
 
@@ -22,6 +22,7 @@ namespace BelveNex.Resources.Triggers.Tests
             typeof(IdleTriggerResources),
             typeof(StartupTriggerResources),
             typeof(EventLogTriggerResources),
+            typeof(ScheduleResources),
         }.Select(type => new object[] { type });
 
         private static readonly Regex Placeholder = new Regex(@"\{(\d+)");

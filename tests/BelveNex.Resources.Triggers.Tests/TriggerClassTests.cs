@@ -1,5 +1,6 @@
 using BelveNex.Resources.Triggers.EventLog;
 using BelveNex.Resources.Triggers.Idle;
+using BelveNex.Resources.Triggers.Schedule;
 using BelveNex.Resources.Triggers.Startup;
 using Xunit;
 
@@ -39,6 +40,17 @@ namespace BelveNex.Resources.Triggers.Tests
             Assert.Equal("Event Log Trigger", EventLogTriggerResources.TriggerTitle);
             Assert.Contains("Security", string.Format(EventLogTriggerResources.AMCMEVENTLOG_DESC_f, "Security"));
             Assert.Equal(16, EventLogTriggerResources.TriggerEventLog.Width);
+        }
+
+        [Fact]
+        public void Schedule_trigger_describes_a_weekly_schedule()
+        {
+            Assert.Equal("Schedule Trigger", ScheduleResources.TriggerTitle);
+            var description = string.Format(ScheduleResources.AMCMSCHEDULE_WEEK_DESC_f, 17, "Monday, Friday", "08:30");
+            Assert.Contains("17", description);
+            Assert.Contains("Monday, Friday", description);
+            Assert.Contains("08:30", description);
+            Assert.Equal(16, ScheduleResources.TriggerSchedule.Width);
         }
     }
 }
