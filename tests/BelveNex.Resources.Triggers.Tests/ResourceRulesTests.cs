@@ -5,6 +5,8 @@ using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
+using BelveNex.Resources.Triggers.Database;
+using BelveNex.Resources.Triggers.Email;
 using BelveNex.Resources.Triggers.EventLog;
 using BelveNex.Resources.Triggers.Idle;
 using BelveNex.Resources.Triggers.Schedule;
@@ -23,6 +25,8 @@ namespace BelveNex.Resources.Triggers.Tests
             typeof(StartupTriggerResources),
             typeof(EventLogTriggerResources),
             typeof(ScheduleResources),
+            typeof(EmailResources),
+            typeof(DatabaseResources),
         }.Select(type => new object[] { type });
 
         private static readonly Regex Placeholder = new Regex(@"\{(\d+)");

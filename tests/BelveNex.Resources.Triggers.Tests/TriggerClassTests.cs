@@ -1,3 +1,5 @@
+using BelveNex.Resources.Triggers.Database;
+using BelveNex.Resources.Triggers.Email;
 using BelveNex.Resources.Triggers.EventLog;
 using BelveNex.Resources.Triggers.Idle;
 using BelveNex.Resources.Triggers.Schedule;
@@ -51,6 +53,22 @@ namespace BelveNex.Resources.Triggers.Tests
             Assert.Contains("Monday, Friday", description);
             Assert.Contains("08:30", description);
             Assert.Equal(16, ScheduleResources.TriggerSchedule.Width);
+        }
+
+        [Fact]
+        public void Email_trigger_labels_its_protocols()
+        {
+            Assert.Equal("E-mail Trigger", EmailResources.TriggerTitle);
+            Assert.Equal("IMAP", EmailResources.EnumLabelImap);
+            Assert.Equal(16, EmailResources.EmailTriggerIcon.Width);
+        }
+
+        [Fact]
+        public void Database_trigger_describes_its_table()
+        {
+            Assert.Equal("Database Trigger", DatabaseResources.TriggerTitle);
+            Assert.Contains("dbo.Orders", string.Format(DatabaseResources.Database_Desc_Table_f, "dbo.Orders"));
+            Assert.Equal(16, DatabaseResources.TriggerDatabase.Height);
         }
     }
 }
