@@ -8,9 +8,12 @@ using System.Text.RegularExpressions;
 using BelveNex.Resources.Triggers.Database;
 using BelveNex.Resources.Triggers.Email;
 using BelveNex.Resources.Triggers.EventLog;
+using BelveNex.Resources.Triggers.File;
 using BelveNex.Resources.Triggers.Idle;
 using BelveNex.Resources.Triggers.Schedule;
+using BelveNex.Resources.Triggers.SharePoint;
 using BelveNex.Resources.Triggers.Startup;
+using BelveNex.Resources.Triggers.Window;
 using Xunit;
 
 namespace BelveNex.Resources.Triggers.Tests
@@ -27,6 +30,9 @@ namespace BelveNex.Resources.Triggers.Tests
             typeof(ScheduleResources),
             typeof(EmailResources),
             typeof(DatabaseResources),
+            typeof(FileTriggerResources),
+            typeof(SharePointTriggerResources),
+            typeof(WindowTriggerResources),
         }.Select(type => new object[] { type });
 
         private static readonly Regex Placeholder = new Regex(@"\{(\d+)");

@@ -1,9 +1,12 @@
 using BelveNex.Resources.Triggers.Database;
 using BelveNex.Resources.Triggers.Email;
 using BelveNex.Resources.Triggers.EventLog;
+using BelveNex.Resources.Triggers.File;
 using BelveNex.Resources.Triggers.Idle;
 using BelveNex.Resources.Triggers.Schedule;
+using BelveNex.Resources.Triggers.SharePoint;
 using BelveNex.Resources.Triggers.Startup;
+using BelveNex.Resources.Triggers.Window;
 using Xunit;
 
 namespace BelveNex.Resources.Triggers.Tests
@@ -69,6 +72,35 @@ namespace BelveNex.Resources.Triggers.Tests
             Assert.Equal("Database Trigger", DatabaseResources.TriggerTitle);
             Assert.Contains("dbo.Orders", string.Format(DatabaseResources.Database_Desc_Table_f, "dbo.Orders"));
             Assert.Equal(16, DatabaseResources.TriggerDatabase.Height);
+        }
+
+        [Fact]
+        public void File_trigger_describes_the_watched_folder()
+        {
+            Assert.Equal("File System Trigger", FileTriggerResources.TriggerTitle);
+            var description = string.Format(FileTriggerResources.AMCMFILETRIGGER_LONG_DESC_f, FileTriggerResources.AMCMFILETRIGGER_ADDED, @"D:\Inbox");
+            Assert.Contains(FileTriggerResources.AMCMFILETRIGGER_ADDED, description);
+            Assert.Contains(@"D:\Inbox", description);
+            Assert.Equal(16, FileTriggerResources.TriggerFileSystem.Width);
+        }
+
+        [Fact]
+        public void SharePoint_trigger_describes_its_list()
+        {
+            Assert.Equal("SharePoint Trigger", SharePointTriggerResources.TriggerTitle);
+            var description = string.Format(SharePointTriggerResources.TriggerDescriptionList_f, "an item is added", "Invoices", "https://intranet.example/finance");
+            Assert.Contains("an item is added", description);
+            Assert.Contains("Invoices", description);
+            Assert.Contains("https://intranet.example/finance", description);
+            Assert.Equal(16, SharePointTriggerResources.TriggerSharePoint.Width);
+        }
+
+        [Fact]
+        public void Window_trigger_describes_its_window()
+        {
+            Assert.Equal("Window Trigger", WindowTriggerResources.TriggerTitle);
+            Assert.Contains("Untitled - Notepad", string.Format(WindowTriggerResources.AMCMWINDOWTRIGGER_APPEARTITLE_DESC_f, "Untitled - Notepad"));
+            Assert.Equal(16, WindowTriggerResources.TriggerWindow.Height);
         }
     }
 }
