@@ -10,9 +10,15 @@ using BelveNex.Resources.Triggers.Email;
 using BelveNex.Resources.Triggers.EventLog;
 using BelveNex.Resources.Triggers.File;
 using BelveNex.Resources.Triggers.Idle;
+using BelveNex.Resources.Triggers.KeyEvent;
+using BelveNex.Resources.Triggers.Performance;
+using BelveNex.Resources.Triggers.Process;
+using BelveNex.Resources.Triggers.SNMP;
 using BelveNex.Resources.Triggers.Schedule;
+using BelveNex.Resources.Triggers.Service;
 using BelveNex.Resources.Triggers.SharePoint;
 using BelveNex.Resources.Triggers.Startup;
+using BelveNex.Resources.Triggers.WMI;
 using BelveNex.Resources.Triggers.Window;
 using Xunit;
 
@@ -33,6 +39,12 @@ namespace BelveNex.Resources.Triggers.Tests
             typeof(FileTriggerResources),
             typeof(SharePointTriggerResources),
             typeof(WindowTriggerResources),
+            typeof(SnmpTriggerResources),
+            typeof(WmiTriggerResources),
+            typeof(KeyEventTriggerResources),
+            typeof(ProcessTriggerResources),
+            typeof(ServiceTriggerResources),
+            typeof(PerformanceTriggerResources),
         }.Select(type => new object[] { type });
 
         private static readonly Regex Placeholder = new Regex(@"\{(\d+)");

@@ -3,9 +3,15 @@ using BelveNex.Resources.Triggers.Email;
 using BelveNex.Resources.Triggers.EventLog;
 using BelveNex.Resources.Triggers.File;
 using BelveNex.Resources.Triggers.Idle;
+using BelveNex.Resources.Triggers.KeyEvent;
+using BelveNex.Resources.Triggers.Performance;
+using BelveNex.Resources.Triggers.Process;
+using BelveNex.Resources.Triggers.SNMP;
 using BelveNex.Resources.Triggers.Schedule;
+using BelveNex.Resources.Triggers.Service;
 using BelveNex.Resources.Triggers.SharePoint;
 using BelveNex.Resources.Triggers.Startup;
+using BelveNex.Resources.Triggers.WMI;
 using BelveNex.Resources.Triggers.Window;
 using Xunit;
 
@@ -101,6 +107,58 @@ namespace BelveNex.Resources.Triggers.Tests
             Assert.Equal("Window Trigger", WindowTriggerResources.TriggerTitle);
             Assert.Contains("Untitled - Notepad", string.Format(WindowTriggerResources.AMCMWINDOWTRIGGER_APPEARTITLE_DESC_f, "Untitled - Notepad"));
             Assert.Equal(16, WindowTriggerResources.TriggerWindow.Height);
+        }
+
+        [Fact]
+        public void Snmp_trigger_labels_its_trap_types()
+        {
+            Assert.Equal("SNMP Trap Trigger", SnmpTriggerResources.TriggerTitle);
+            Assert.Equal("Link down", SnmpTriggerResources.EnumLabelLinkDown);
+            Assert.Equal(16, SnmpTriggerResources.TriggerSNMP.Width);
+        }
+
+        [Fact]
+        public void Wmi_trigger_reports_a_failed_query()
+        {
+            Assert.Equal("WMI Trigger", WmiTriggerResources.TriggerTitle);
+            Assert.Contains("Invalid class", string.Format(WmiTriggerResources.ErrorWMIQueryFailed_f, "Invalid class"));
+            Assert.Equal(16, WmiTriggerResources.TriggerWMI.Width);
+        }
+
+        [Fact]
+        public void Keyboard_trigger_describes_its_hot_key()
+        {
+            Assert.Equal("Keyboard Trigger", KeyEventTriggerResources.TriggerTitle);
+            var description = string.Format(KeyEventTriggerResources.AMCMKEYS_HOTKEY_PROCESS_FOREGROUND_DESC_f, "Ctrl+Alt+P", "excel.exe");
+            Assert.Contains("Ctrl+Alt+P", description);
+            Assert.Contains("excel.exe", description);
+            Assert.Equal(16, KeyEventTriggerResources.TriggerKeyboard.Width);
+        }
+
+        [Fact]
+        public void Process_trigger_describes_its_process()
+        {
+            Assert.Equal("Process Trigger", ProcessTriggerResources.TriggerTitle);
+            Assert.Contains("notepad.exe", string.Format(ProcessTriggerResources.AMCMPROCESSTRIGGER_STARTNAME_DESC_f, "notepad.exe"));
+            Assert.Equal(16, ProcessTriggerResources.TriggerProcess.Width);
+        }
+
+        [Fact]
+        public void Service_trigger_describes_its_service()
+        {
+            Assert.Equal("Service Trigger", ServiceTriggerResources.TriggerTitle);
+            Assert.Contains("Spooler", string.Format(ServiceTriggerResources.AMCMSERVICETRIGGER_STOPNAME_DESC_f, "Spooler"));
+            Assert.Equal(16, ServiceTriggerResources.TriggerService.Width);
+        }
+
+        [Fact]
+        public void Performance_trigger_reports_an_unreadable_counter()
+        {
+            Assert.Equal("Performance Trigger", PerformanceTriggerResources.TriggerTitle);
+            var message = string.Format(PerformanceTriggerResources.ErrorCounterLookupError_f, @"\Processor(_Total)\% Processor Time", "access denied");
+            Assert.Contains(@"\Processor(_Total)\% Processor Time", message);
+            Assert.Contains("access denied", message);
+            Assert.Equal(16, PerformanceTriggerResources.TriggerPerformance.Width);
         }
     }
 }
