@@ -11,7 +11,8 @@ namespace TriggerResourcesExample
             string period = args.Length > 0 ? args[0] : "5 minutes";
             Console.WriteLine(IdleTriggerResources.TriggerTitle);
             Console.WriteLine(string.Format(IdleTriggerResources.AMCMIDLE_DESC_f, period));
-            Console.WriteLine("Icon: {0}x{1}", IdleTriggerResources.TriggerIdle.Width, IdleTriggerResources.TriggerIdle.Height);
+            var icon = IdleTriggerResources.TriggerIdle;
+            Console.WriteLine("Icon: {0}x{1}", icon.Width, icon.Height);
         }
     }
 }
